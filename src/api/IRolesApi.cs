@@ -291,3 +291,11 @@ public interface IRolesApiAsync : IApiAccessor
     System.Threading.Tasks.Task<ApiResponse<object>> ModifyUserSiteRoleAssociationUsingPUTWithHttpInfoAsync(string userid, string roleid, CancellationToken cancellationToken = default);
     #endregion Asynchronous Operations
 }
+
+/// <summary>
+/// Represents a collection of functions to interact with the API endpoints
+/// </summary>
+public interface IRolesApi : IRolesApiSync, IRolesApiAsync
+{
+
+}

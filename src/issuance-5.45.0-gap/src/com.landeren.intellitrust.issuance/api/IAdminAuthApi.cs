@@ -66,4 +66,12 @@ namespace com.landeren.intellitrust.issuance.api
         System.Threading.Tasks.Task<ApiResponse<AdminApiAuthenticationResult>> AuthenticateAdminApiUsingPOSTWithHttpInfoAsync(AdminApiAuthentication adminApiAuthentication, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
         #endregion Asynchronous Operations
     }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IAdminAuthApi : IAdminAuthApiSync, IAdminAuthApiAsync
+    {
+
+    }
 }
