@@ -51,6 +51,8 @@ public class Program
         });
 
         app.MapRoles(store);
+        app.MapApplications(store);
+        app.MapWebhooks(store);
         return app;
     }
 }

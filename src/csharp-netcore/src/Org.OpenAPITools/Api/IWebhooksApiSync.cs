@@ -139,4 +139,12 @@ namespace com.landeren.intellitrust.issuance.api
         ApiResponse<Webhook> UpdateWebhookUsingPUTWithHttpInfo(string id, WebhookParms webhookParms);
         #endregion Synchronous Operations
     }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IWebhooksApi : IWebhooksApiSync, IWebhooksApiAsync
+    {
+
+    }
 }

@@ -372,4 +372,12 @@ namespace com.landeren.intellitrust.issuance.api
         System.Threading.Tasks.Task<ApiResponse<string>> UpdateAdminApiSharedSecretUsingPUTWithHttpInfoAsync(string id, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
         #endregion Asynchronous Operations
     }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IApplicationsApi : IApplicationsApiSync, IApplicationsApiAsync
+    {
+
+    }
 }
