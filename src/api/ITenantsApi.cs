@@ -743,3 +743,11 @@ public interface ITenantsApiAsync : IApiAccessor
     System.Threading.Tasks.Task<ApiResponse<object>> UnlockTenantUsingPUTWithHttpInfoAsync(string id, CancellationToken cancellationToken = default);
     #endregion Asynchronous Operations
 }
+
+/// <summary>
+/// Represents a collection of functions to interact with the API endpoints
+/// </summary>
+public interface ITenantsApi : ITenantsApiSync, ITenantsApiAsync
+{
+
+}

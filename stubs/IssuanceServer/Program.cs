@@ -51,6 +51,7 @@ public class Program
         });
 
         app.MapRoles(store);
+        app.MapTenants(store);
         return app;
     }
 }
