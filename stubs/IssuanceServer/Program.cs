@@ -51,6 +51,7 @@ public class Program
         });
 
         app.MapRoles(store);
+        app.MapTenants(store);
         app.MapApplications(store);
         app.MapWebhooks(store);
         return app;
