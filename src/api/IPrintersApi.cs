@@ -603,3 +603,11 @@ public interface IPrintersApiAsync : IApiAccessor
     Task<ApiResponse<Printer>> UpdatePrinterV2WithHttpInfoAsync(string printerId, UpdatePrinterV2Request updatePrinterV2Request, CancellationToken cancellationToken = default);
     #endregion Asynchronous Operations
 }
+
+/// <summary>
+/// Represents a collection of functions to interact with the API endpoints
+/// </summary>
+public interface IPrintersApi : IPrintersApiSync, IPrintersApiAsync
+{
+
+}

@@ -51,6 +51,8 @@ public class Program
         });
 
         app.MapRoles(store);
+        app.MapPrinters(store);
+        app.MapPrintJobs(store);
         return app;
     }
 }

@@ -223,4 +223,12 @@ namespace com.landeren.intellitrust.issuance.api
         /// <returns>Task of ApiResponse (List&lt;PrintJob&gt;)</returns>
         System.Threading.Tasks.Task<ApiResponse<List<PrintJob>>> GetPrintJobsWithHttpInfoAsync(CancellationToken cancellationToken = default);
     }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IPrintQueueApi : IPrintQueueApiSync, IPrintQueueApiAsync
+    {
+
+    }
 }

@@ -247,4 +247,12 @@ namespace com.landeren.intellitrust.issuance.api
         System.Threading.Tasks.Task<ApiResponse<PrintOperationResponse>> UpdatePrintWithHttpInfoAsync(string printStatusId, BasicPrintUpdateRequest basicPrintUpdateRequest, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
         #endregion Asynchronous Operations
     }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IBasicPrintApi : IBasicPrintApiSync, IBasicPrintApiAsync
+    {
+
+    }
 }
