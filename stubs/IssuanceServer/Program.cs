@@ -54,6 +54,8 @@ public class Program
         app.MapTenants(store);
         app.MapApplications(store);
         app.MapWebhooks(store);
+        app.MapPrinters(store);
+        app.MapPrintJobs(store);
         return app;
     }
 }
