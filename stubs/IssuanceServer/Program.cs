@@ -51,6 +51,8 @@ public class Program
         });
 
         app.MapRoles(store);
+        app.MapEnrollments(store);
+        app.MapMobileFlashPass(store);
         return app;
     }
 }

@@ -367,4 +367,12 @@ namespace com.landeren.intellitrust.issuance.api
         /// <returns>Task of ApiResponse (IssueMobileFlashPassBulkOperationDetails)</returns>
         System.Threading.Tasks.Task<ApiResponse<IssueMobileFlashPassBulkOperationDetails>> IssueMobileFlashPassBulkOperationV2WithHttpInfoAsync(EnrollmentMultiFlashPassApiRequestV2 enrollmentMultiFlashPassApiRequestV2, CancellationToken cancellationToken = default);
     }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IMobileFlashPassAPIApi : IMobileFlashPassAPIApiSync, IMobileFlashPassAPIApiAsync
+    {
+
+    }
 }

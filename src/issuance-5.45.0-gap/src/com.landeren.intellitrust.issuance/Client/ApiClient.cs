@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Http;
@@ -112,6 +113,8 @@ namespace com.landeren.intellitrust.issuance.Client
                 object data = null;
                 if (response.IsSuccessStatusCode && typeof(T) == typeof(byte[]))
                     data = bytes;
+                else if (response.IsSuccessStatusCode && typeof(T) == typeof(FileParameter))
+                    data = new FileParameter(response.Content.Headers.ContentDisposition?.FileName?.Trim('"'), mediaType, new MemoryStream(bytes));
                 else if (response.IsSuccessStatusCode && (typeof(T) == typeof(string) || typeof(T) == typeof(object) && !ClientUtils.IsJsonMime(mediaType)))
                     data = rawContent;
                 else if (response.IsSuccessStatusCode && bytes.Length > 0)

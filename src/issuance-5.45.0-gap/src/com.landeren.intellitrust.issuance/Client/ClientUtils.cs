@@ -2,6 +2,8 @@ using System;
 using System.Collections;
 using System.Globalization;
 using System.Linq;
+using System.Reflection;
+using System.Runtime.Serialization;
 
 namespace com.landeren.intellitrust.issuance.Client
 {
@@ -12,7 +14,7 @@ namespace com.landeren.intellitrust.issuance.Client
     {
         /// <summary>
         /// Converts a parameter to its string form for a path, query or header: dates in the configured format,
-        /// booleans in lower case, collections joined by commas.
+        /// booleans in lower case, enums by their wire value, collections joined by commas.
         /// </summary>
         /// <param name="obj">The parameter (header, path, query).</param>
         /// <param name="configuration">An optional configuration instance, providing formatting options.</param>
@@ -26,6 +28,7 @@ namespace com.landeren.intellitrust.issuance.Client
                 case DateTimeOffset dateTimeOffset: return dateTimeOffset.ToString(dateTimeFormat, CultureInfo.InvariantCulture);
                 case bool boolean: return boolean ? "true" : "false";
                 case string text: return text;
+                case Enum value: return value.GetType().GetField(value.ToString())?.GetCustomAttribute<EnumMemberAttribute>()?.Value ?? value.ToString();
                 case IEnumerable collection: return string.Join(",", collection.Cast<object>().Select(item => ParameterToString(item, configuration)));
                 default: return Convert.ToString(obj, CultureInfo.InvariantCulture);
             }

@@ -492,4 +492,12 @@ namespace com.landeren.intellitrust.issuance.api
         System.Threading.Tasks.Task<ApiResponse<List<EnrollmentResponse>>> UpdateEnrollmentsV2WithHttpInfoAsync(List<EnrollmentRequest> enrollmentRequest, System.Threading.CancellationToken cancellationToken = default(CancellationToken));
         #endregion Asynchronous Operations
     }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IEnrollmentOperationsApi : IEnrollmentOperationsApiSync, IEnrollmentOperationsApiAsync
+    {
+
+    }
 }

@@ -1,0 +1,108 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel.DataAnnotations;
+using System.Runtime.Serialization;
+using System.Text;
+using Newtonsoft.Json;
+
+namespace com.landeren.intellitrust.issuance.model
+{
+    /// <summary>
+    /// The details of a request to issue mobile flash passes
+    /// </summary>
+    [DataContract(Name = "MobileFlashPassRequestDetails")]
+    public class MobileFlashPassRequestDetails : IValidatableObject
+    {
+        /// <summary>
+        /// Initializes a new instance of the <see cref="MobileFlashPassRequestDetails" /> class
+        /// for deserialization.
+        /// </summary>
+        [JsonConstructorAttribute]
+        protected MobileFlashPassRequestDetails()
+        {
+            this.AdditionalProperties = new Dictionary<string, object>();
+        }
+        /// <summary>
+        /// Initializes a new instance of the <see cref="MobileFlashPassRequestDetails" /> class.
+        /// </summary>
+        /// <param name="id">The id of the request.</param>
+        /// <param name="status">The status of the request (COMPLETED, CANCELLED).</param>
+        /// <param name="enrollmentIds">The ids of the enrollments whose passes were issued.</param>
+        /// <param name="unknownEnrollmentIds">The ids asked for that name no enrollment.</param>
+        public MobileFlashPassRequestDetails(string id = default(string), string status = default(string), List<string> enrollmentIds = default(List<string>), List<string> unknownEnrollmentIds = default(List<string>))
+        {
+            this.Id = id;
+            this.Status = status;
+            this.EnrollmentIds = enrollmentIds;
+            this.UnknownEnrollmentIds = unknownEnrollmentIds;
+            this.AdditionalProperties = new Dictionary<string, object>();
+        }
+
+        /// <summary>
+        /// The id of the request
+        /// </summary>
+        [DataMember(Name = "id", EmitDefaultValue = true)]
+        public string Id { get; set; }
+
+        /// <summary>
+        /// The status of the request (COMPLETED, CANCELLED)
+        /// </summary>
+        [DataMember(Name = "status", EmitDefaultValue = true)]
+        public string Status { get; set; }
+
+        /// <summary>
+        /// The ids of the enrollments whose passes were issued
+        /// </summary>
+        [DataMember(Name = "enrollmentIds", EmitDefaultValue = false)]
+        public List<string> EnrollmentIds { get; set; }
+
+        /// <summary>
+        /// The ids asked for that name no enrollment
+        /// </summary>
+        [DataMember(Name = "unknownEnrollmentIds", EmitDefaultValue = false)]
+        public List<string> UnknownEnrollmentIds { get; set; }
+
+        /// <summary>
+        /// Gets or sets additional properties
+        /// </summary>
+        [JsonExtensionData]
+        public IDictionary<string, object> AdditionalProperties { get; set; }
+
+        /// <summary>
+        /// Returns the string presentation of the object
+        /// </summary>
+        /// <returns>String presentation of the object</returns>
+        public override string ToString()
+        {
+            StringBuilder s = new StringBuilder();
+            s.Append("class MobileFlashPassRequestDetails {\n");
+            s.Append("  Id: ").Append(Id).Append("\n");
+            s.Append("  Status: ").Append(Status).Append("\n");
+            s.Append("  EnrollmentIds: ").Append(EnrollmentIds).Append("\n");
+            s.Append("  UnknownEnrollmentIds: ").Append(UnknownEnrollmentIds).Append("\n");
+            s.Append("  AdditionalProperties: ").Append(AdditionalProperties).Append("\n");
+            s.Append("}\n");
+            return s.ToString();
+        }
+
+        /// <summary>
+        /// Returns the JSON string presentation of the object
+        /// </summary>
+        /// <returns>JSON string presentation of the object</returns>
+        public virtual string ToJson()
+        {
+            return Newtonsoft.Json.JsonConvert.SerializeObject(this, Newtonsoft.Json.Formatting.Indented);
+        }
+
+        /// <summary>
+        /// To validate all properties of the instance
+        /// </summary>
+        /// <param name="validationContext">Validation context</param>
+        /// <returns>Validation Result</returns>
+        IEnumerable<System.ComponentModel.DataAnnotations.ValidationResult> IValidatableObject.Validate(ValidationContext validationContext)
+        {
+            yield break;
+        }
+    }
+
+}
