@@ -56,6 +56,8 @@ public class Program
         app.MapWebhooks(store);
         app.MapPrinters(store);
         app.MapPrintJobs(store);
+        app.MapEnrollments(store);
+        app.MapMobileFlashPass(store);
         return app;
     }
 }
