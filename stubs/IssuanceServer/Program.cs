@@ -58,6 +58,7 @@ public class Program
         app.MapPrintJobs(store);
         app.MapEnrollments(store);
         app.MapMobileFlashPass(store);
+        app.MapPrintEnrollments(store);
         return app;
     }
 }

@@ -359,4 +359,12 @@ namespace com.landeren.intellitrust.issuance.api
         /// <returns>Task of ApiResponse (EnrollmentPrintApiResponse)</returns>
         System.Threading.Tasks.Task<ApiResponse<EnrollmentPrintApiResponse>> SingleEnrollmentPrintV2WithHttpInfoAsync(SingleEnrollmentPrintRequest singleEnrollmentPrintRequest, CancellationToken cancellationToken = default);
     }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IPrintAPIApi : IPrintAPIApiSync, IPrintAPIApiAsync
+    {
+
+    }
 }
