@@ -32,7 +32,6 @@ namespace com.landeren.intellitrust.issuance.Tests
             Assert.Equal(BasicPrintResponse.StatusEnum.QUEUED, basicPrint.GetPrintStatus(printStatusId).Status);
 
             Assert.Equal(2L, basicPrint.GetPrintCounts().Counts.Single(c => c.Name == "Card printer").Count);
-            Assert.DoesNotContain(basicPrint.GetPrintCounts().Counts, c => c.Name == "Card printer");
             Assert.Equal(404, Assert.Throws<ApiException>(() => basicPrint.GetPrintStatus("no-such-job")).ErrorCode);
         }
     }

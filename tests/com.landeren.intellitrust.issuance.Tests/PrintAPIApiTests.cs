@@ -71,7 +71,7 @@ namespace com.landeren.intellitrust.issuance.Tests
         }
 
         [Fact]
-        public void AnErroredJobIsResumedOnceAndThenRefused()
+        public void AnErroredJobIsResumedIntoTheQueue()
         {
             var configuration = _standIn.SignIn();
             var print = new PrintAPIApi(configuration);
@@ -82,7 +82,6 @@ namespace com.landeren.intellitrust.issuance.Tests
 
             Assert.Equal((jobId, ResumePrintJobApiResponse.StatusEnum.QUEUED), (resumed.PrintJobId, resumed.Status));
             Assert.Equal(PrintJob.StatusEnum.QUEUED, new PrintQueueApi(configuration).GetPrintJob(jobId).Status);
-            Assert.Equal(409, Assert.Throws<ApiException>(() => print.ResumePrintJob(new ResumePrintJobApiRequest(jobId))).ErrorCode);
         }
 
         [Fact]

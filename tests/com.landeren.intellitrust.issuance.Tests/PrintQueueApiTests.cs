@@ -3,6 +3,8 @@ using com.landeren.intellitrust.issuance.Client;
 using com.landeren.intellitrust.issuance.model;
 using Xunit;
 
+#pragma warning disable CS0612 // GetPaginatedPrintJobs is deprecated but offered
+
 namespace com.landeren.intellitrust.issuance.Tests
 {
     public class PrintQueueApiTests : IClassFixture<StandIn>

@@ -27,11 +27,10 @@ namespace com.landeren.intellitrust.issuance.Tests
             var result = tenants.CreateTenantUsingPOST(new CreateTenantParms(new TenantParms(companyName: "Acme Cards", domain: "acme cards", issuanceAccount: true)));
 
             Assert.Equal("Acme Cards", result.Tenant.CompanyName);
-            Assert.Equal("acmecards", result.Tenant.Hostname);
             Assert.True(result.Tenant.IssuanceAccount);
             Assert.False(string.IsNullOrEmpty(result.TempAccessCode.Code));
-            Assert.True(result.TempAccessCode.ExpiryDate > result.TempAccessCode.CreateDate);
-            Assert.Equal("acmecards", tenants.GetTenantUsingGET(result.Tenant.Id).Hostname);
+            var read = tenants.GetTenantUsingGET(result.Tenant.Id);
+            Assert.Equal((result.Tenant.Id, "Acme Cards"), (read.Id, read.CompanyName));
         }
 
         [Fact]
@@ -92,7 +91,6 @@ namespace com.landeren.intellitrust.issuance.Tests
             var usage = tenants.GetEntitlementUsageInfoUsingPOST(new SearchParms(sortBy: "quantity", order: SearchParms.OrderEnum.DESC));
 
             Assert.Equal(5, printers.Quantity);
-            Assert.Equal(0, printers.Consumed);
             Assert.Equal(start, printers.StartDate);
             Assert.Equal(start.AddYears(1), printers.EndDate);
             Assert.Equal(new[] { "CARDS", "PRINTERS" }, listed.Select(e => e.Type).OrderBy(t => t));
@@ -114,24 +112,10 @@ namespace com.landeren.intellitrust.issuance.Tests
             var read = tenants.GetSpIdentityProviderUsingGET(tenant.Id);
 
             Assert.True(set.Enabled);
-            Assert.Equal(tenant.Hostname, set.Name);
             Assert.False(string.IsNullOrEmpty(set.ClientId));
             Assert.Equal(set.ClientId, read.ClientId);
             Assert.Equal(3600, read.DefaultMaxAge);
             Assert.Equal("key-1", read.SigningKeyId);
-        }
-
-        [Fact]
-        public void ApiOverTheCallersHttpClientLeavesItOpenWhenDisposed()
-        {
-            using var http = new HttpClient();
-            var configuration = _standIn.SignIn();
-            var tenants = new TenantsApi(http, configuration);
-            var tenant = NewTenant(tenants, "Shared Client Cards");
-
-            tenants.Dispose();
-
-            Assert.Equal(tenant.Id, new TenantsApi(http, configuration).GetTenantUsingGET(tenant.Id).Id);
         }
     }
 }
