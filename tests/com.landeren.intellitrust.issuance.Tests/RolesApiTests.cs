@@ -94,6 +94,13 @@ namespace com.landeren.intellitrust.issuance.Tests
             var roles = new RolesApi(new Configuration { BasePath = "http://127.0.0.1:1" });
 
             Assert.Equal(0, Assert.Throws<ApiException>(() => roles.ListSiteRolesUsingGET()).ErrorCode);
+
+            using var silent = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+            silent.Start();
+            var slow = new RolesApi(new Configuration { BasePath = "http://" + silent.LocalEndpoint, Timeout = TimeSpan.FromSeconds(1) });
+            var watch = System.Diagnostics.Stopwatch.StartNew();
+            Assert.Equal(0, Assert.Throws<ApiException>(() => slow.ListSiteRolesUsingGET()).ErrorCode);
+            Assert.True(watch.Elapsed < TimeSpan.FromSeconds(30));
         }
     }
 }

@@ -34,7 +34,7 @@ namespace com.landeren.intellitrust.issuance.Client
         {
             _baseUrl = basePath;
             _httpClientHandler = new HttpClientHandler();
-            _httpClient = new HttpClient(_httpClientHandler);
+            _httpClient = new HttpClient(_httpClientHandler) { Timeout = Timeout.InfiniteTimeSpan };
             _disposeClient = true;
         }
 
@@ -90,12 +90,14 @@ namespace com.landeren.intellitrust.issuance.Client
         private async Task<ApiResponse<T>> ExecAsync<T>(HttpMethod method, string path, RequestOptions options, IReadableConfiguration configuration, CancellationToken cancellationToken)
         {
             using var request = NewRequest(method, path, options, configuration);
+            using var timeout = CancellationTokenSource.CreateLinkedTokenSource(cancellationToken);
+            timeout.CancelAfter(configuration?.Timeout ?? Timeout.InfiniteTimeSpan);
             HttpResponseMessage response;
             try
             {
-                response = await _httpClient.SendAsync(request, cancellationToken).ConfigureAwait(false);
+                response = await _httpClient.SendAsync(request, timeout.Token).ConfigureAwait(false);
             }
-            catch (HttpRequestException e)
+            catch (Exception e) when (e is HttpRequestException || e is OperationCanceledException && !cancellationToken.IsCancellationRequested)
             {
                 return new ApiResponse<T>(0, new Multimap<string, string>(), default(T), null) { ErrorText = e.Message };
             }
