@@ -189,7 +189,7 @@ namespace com.landeren.intellitrust.issuance.api
         }
 
         /// <summary>
-        /// Delete User Site Role Association = r 
+        /// Delete User Site Role Association
         /// </summary>
         /// <exception cref="com.landeren.intellitrust.issuance.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="userid">userid</param>
@@ -201,7 +201,7 @@ namespace com.landeren.intellitrust.issuance.api
         }
 
         /// <summary>
-        /// Delete User Site Role Association = r 
+        /// Delete User Site Role Association
         /// </summary>
         /// <exception cref="com.landeren.intellitrust.issuance.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="userid">userid</param>
@@ -259,7 +259,7 @@ namespace com.landeren.intellitrust.issuance.api
         }
 
         /// <summary>
-        /// Delete User Site Role Association = r 
+        /// Delete User Site Role Association
         /// </summary>
         /// <exception cref="com.landeren.intellitrust.issuance.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="userid">userid</param>
@@ -273,7 +273,7 @@ namespace com.landeren.intellitrust.issuance.api
         }
 
         /// <summary>
-        /// Delete User Site Role Association = r 
+        /// Delete User Site Role Association
         /// </summary>
         /// <exception cref="com.landeren.intellitrust.issuance.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="userid">userid</param>
@@ -332,7 +332,7 @@ namespace com.landeren.intellitrust.issuance.api
         }
 
         /// <summary>
-        /// get site role = r 
+        /// get site role
         /// </summary>
         /// <exception cref="com.landeren.intellitrust.issuance.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="id">id</param>
@@ -344,7 +344,7 @@ namespace com.landeren.intellitrust.issuance.api
         }
 
         /// <summary>
-        /// get site role = r 
+        /// get site role
         /// </summary>
         /// <exception cref="com.landeren.intellitrust.issuance.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="id">id</param>
@@ -397,7 +397,7 @@ namespace com.landeren.intellitrust.issuance.api
         }
 
         /// <summary>
-        /// get site role = r 
+        /// get site role
         /// </summary>
         /// <exception cref="com.landeren.intellitrust.issuance.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="id">id</param>
@@ -411,7 +411,7 @@ namespace com.landeren.intellitrust.issuance.api
         }
 
         /// <summary>
-        /// get site role = r 
+        /// get site role
         /// </summary>
         /// <exception cref="com.landeren.intellitrust.issuance.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="id">id</param>
@@ -465,7 +465,7 @@ namespace com.landeren.intellitrust.issuance.api
         }
 
         /// <summary>
-        /// Get All User Site Roles = r 
+        /// Get All User Site Roles
         /// </summary>
         /// <exception cref="com.landeren.intellitrust.issuance.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="userid">userid</param>
@@ -477,7 +477,7 @@ namespace com.landeren.intellitrust.issuance.api
         }
 
         /// <summary>
-        /// Get All User Site Roles = r 
+        /// Get All User Site Roles
         /// </summary>
         /// <exception cref="com.landeren.intellitrust.issuance.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="userid">userid</param>
@@ -530,7 +530,7 @@ namespace com.landeren.intellitrust.issuance.api
         }
 
         /// <summary>
-        /// Get All User Site Roles = r 
+        /// Get All User Site Roles
         /// </summary>
         /// <exception cref="com.landeren.intellitrust.issuance.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="userid">userid</param>
@@ -544,7 +544,7 @@ namespace com.landeren.intellitrust.issuance.api
         }
 
         /// <summary>
-        /// Get All User Site Roles = r 
+        /// Get All User Site Roles
         /// </summary>
         /// <exception cref="com.landeren.intellitrust.issuance.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="userid">userid</param>
@@ -598,7 +598,7 @@ namespace com.landeren.intellitrust.issuance.api
         }
 
         /// <summary>
-        /// Get User Site Role Association = r 
+        /// Get User Site Role Association
         /// </summary>
         /// <exception cref="com.landeren.intellitrust.issuance.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="userid">userid</param>
@@ -611,7 +611,7 @@ namespace com.landeren.intellitrust.issuance.api
         }
 
         /// <summary>
-        /// Get User Site Role Association = r 
+        /// Get User Site Role Association
         /// </summary>
         /// <exception cref="com.landeren.intellitrust.issuance.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="userid">userid</param>
@@ -669,7 +669,7 @@ namespace com.landeren.intellitrust.issuance.api
         }
 
         /// <summary>
-        /// Get User Site Role Association = r 
+        /// Get User Site Role Association
         /// </summary>
         /// <exception cref="com.landeren.intellitrust.issuance.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="userid">userid</param>
@@ -684,7 +684,7 @@ namespace com.landeren.intellitrust.issuance.api
         }
 
         /// <summary>
-        /// Get User Site Role Association = r 
+        /// Get User Site Role Association
         /// </summary>
         /// <exception cref="com.landeren.intellitrust.issuance.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="userid">userid</param>
@@ -743,7 +743,7 @@ namespace com.landeren.intellitrust.issuance.api
         }
 
         /// <summary>
-        /// list site roles. = r 
+        /// list site roles.
         /// </summary>
         /// <exception cref="com.landeren.intellitrust.issuance.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>List&lt;RoleUser&gt;</returns>
@@ -754,7 +754,7 @@ namespace com.landeren.intellitrust.issuance.api
         }
 
         /// <summary>
-        /// list site roles. = r 
+        /// list site roles.
         /// </summary>
         /// <exception cref="com.landeren.intellitrust.issuance.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>ApiResponse of List&lt;RoleUser&gt;</returns>
@@ -800,7 +800,7 @@ namespace com.landeren.intellitrust.issuance.api
         }
 
         /// <summary>
-        /// list site roles. = r 
+        /// list site roles.
         /// </summary>
         /// <exception cref="com.landeren.intellitrust.issuance.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
@@ -813,7 +813,7 @@ namespace com.landeren.intellitrust.issuance.api
         }
 
         /// <summary>
-        /// list site roles. = r 
+        /// list site roles.
         /// </summary>
         /// <exception cref="com.landeren.intellitrust.issuance.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
@@ -860,7 +860,7 @@ namespace com.landeren.intellitrust.issuance.api
         }
 
         /// <summary>
-        /// Modify User Site Role Association = r 
+        /// Modify User Site Role Association
         /// </summary>
         /// <exception cref="com.landeren.intellitrust.issuance.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="userid">userid</param>
@@ -872,7 +872,7 @@ namespace com.landeren.intellitrust.issuance.api
         }
 
         /// <summary>
-        /// Modify User Site Role Association = r 
+        /// Modify User Site Role Association
         /// </summary>
         /// <exception cref="com.landeren.intellitrust.issuance.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="userid">userid</param>
@@ -930,7 +930,7 @@ namespace com.landeren.intellitrust.issuance.api
         }
 
         /// <summary>
-        /// Modify User Site Role Association = r 
+        /// Modify User Site Role Association
         /// </summary>
         /// <exception cref="com.landeren.intellitrust.issuance.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="userid">userid</param>
@@ -944,7 +944,7 @@ namespace com.landeren.intellitrust.issuance.api
         }
 
         /// <summary>
-        /// Modify User Site Role Association = r 
+        /// Modify User Site Role Association
         /// </summary>
         /// <exception cref="com.landeren.intellitrust.issuance.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="userid">userid</param>
