@@ -221,7 +221,7 @@ namespace com.landeren.intellitrust.issuance.api
             string[] _contentTypes = new string[] {
             };
 
-            string[] _contentTypes2 = new string[] {
+            string[] _accepts = new string[] {
                 "application/json"
             };
             string localVarRequestContentType = com.landeren.intellitrust.issuance.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
@@ -229,7 +229,7 @@ namespace com.landeren.intellitrust.issuance.api
                 localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarRequestContentType);
 
             // to determine the Accept header
-            string localVarHttpHeaderAccept = com.landeren.intellitrust.issuance.Client.ClientUtils.SelectHeaderAccept(_contentTypes2);
+            string localVarHttpHeaderAccept = com.landeren.intellitrust.issuance.Client.ClientUtils.SelectHeaderAccept(_accepts);
             if (localVarHttpHeaderAccept != null)
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
@@ -281,7 +281,7 @@ namespace com.landeren.intellitrust.issuance.api
             string[] _contentTypes = new string[] {
             };
 
-            string[] _contentTypes2 = new string[] {
+            string[] _accepts = new string[] {
                 "application/json"
             };
             string localVarRequestContentType = com.landeren.intellitrust.issuance.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
@@ -289,7 +289,7 @@ namespace com.landeren.intellitrust.issuance.api
                 localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarRequestContentType);
 
             // to determine the Accept header
-            string localVarHttpHeaderAccept = com.landeren.intellitrust.issuance.Client.ClientUtils.SelectHeaderAccept(_contentTypes2);
+            string localVarHttpHeaderAccept = com.landeren.intellitrust.issuance.Client.ClientUtils.SelectHeaderAccept(_accepts);
             if (localVarHttpHeaderAccept != null)
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
@@ -341,7 +341,7 @@ namespace com.landeren.intellitrust.issuance.api
             string[] _contentTypes = new string[] {
             };
 
-            string[] _contentTypes2 = new string[] {
+            string[] _accepts = new string[] {
                 "application/json"
             };
             string localVarRequestContentType = com.landeren.intellitrust.issuance.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
@@ -349,7 +349,7 @@ namespace com.landeren.intellitrust.issuance.api
                 localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarRequestContentType);
 
             // to determine the Accept header
-            string localVarHttpHeaderAccept = com.landeren.intellitrust.issuance.Client.ClientUtils.SelectHeaderAccept(_contentTypes2);
+            string localVarHttpHeaderAccept = com.landeren.intellitrust.issuance.Client.ClientUtils.SelectHeaderAccept(_accepts);
             if (localVarHttpHeaderAccept != null)
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
@@ -403,7 +403,7 @@ namespace com.landeren.intellitrust.issuance.api
             string[] _contentTypes = new string[] {
             };
 
-            string[] _contentTypes2 = new string[] {
+            string[] _accepts = new string[] {
                 "application/json"
             };
             string localVarRequestContentType = com.landeren.intellitrust.issuance.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
@@ -411,7 +411,7 @@ namespace com.landeren.intellitrust.issuance.api
                 localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarRequestContentType);
 
             // to determine the Accept header
-            string localVarHttpHeaderAccept = com.landeren.intellitrust.issuance.Client.ClientUtils.SelectHeaderAccept(_contentTypes2);
+            string localVarHttpHeaderAccept = com.landeren.intellitrust.issuance.Client.ClientUtils.SelectHeaderAccept(_accepts);
             if (localVarHttpHeaderAccept != null)
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
@@ -461,7 +461,7 @@ namespace com.landeren.intellitrust.issuance.api
             string[] _contentTypes = new string[] {
             };
 
-            string[] _contentTypes2 = new string[] {
+            string[] _accepts = new string[] {
                 "application/json"
             };
             string localVarRequestContentType = com.landeren.intellitrust.issuance.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
@@ -469,7 +469,7 @@ namespace com.landeren.intellitrust.issuance.api
                 localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarRequestContentType);
 
             // to determine the Accept header
-            string localVarHttpHeaderAccept = com.landeren.intellitrust.issuance.Client.ClientUtils.SelectHeaderAccept(_contentTypes2);
+            string localVarHttpHeaderAccept = com.landeren.intellitrust.issuance.Client.ClientUtils.SelectHeaderAccept(_accepts);
             if (localVarHttpHeaderAccept != null)
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
@@ -521,7 +521,7 @@ namespace com.landeren.intellitrust.issuance.api
             string[] _contentTypes = new string[] {
             };
 
-            string[] _contentTypes2 = new string[] {
+            string[] _accepts = new string[] {
                 "application/json"
             };
             string localVarRequestContentType = com.landeren.intellitrust.issuance.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
@@ -529,7 +529,7 @@ namespace com.landeren.intellitrust.issuance.api
                 localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarRequestContentType);
 
             // to determine the Accept header
-            string localVarHttpHeaderAccept = com.landeren.intellitrust.issuance.Client.ClientUtils.SelectHeaderAccept(_contentTypes2);
+            string localVarHttpHeaderAccept = com.landeren.intellitrust.issuance.Client.ClientUtils.SelectHeaderAccept(_accepts);
             if (localVarHttpHeaderAccept != null)
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
@@ -574,7 +574,7 @@ namespace com.landeren.intellitrust.issuance.api
             string[] _contentTypes = new string[] {
             };
 
-            string[] _contentTypes2 = new string[] {
+            string[] _accepts = new string[] {
                 "application/json"
             };
             string localVarRequestContentType = com.landeren.intellitrust.issuance.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
@@ -582,7 +582,7 @@ namespace com.landeren.intellitrust.issuance.api
                 localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarRequestContentType);
 
             // to determine the Accept header
-            string localVarHttpHeaderAccept = com.landeren.intellitrust.issuance.Client.ClientUtils.SelectHeaderAccept(_contentTypes2);
+            string localVarHttpHeaderAccept = com.landeren.intellitrust.issuance.Client.ClientUtils.SelectHeaderAccept(_accepts);
             if (localVarHttpHeaderAccept != null)
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
@@ -629,7 +629,7 @@ namespace com.landeren.intellitrust.issuance.api
             string[] _contentTypes = new string[] {
             };
 
-            string[] _contentTypes2 = new string[] {
+            string[] _accepts = new string[] {
                 "application/json"
             };
             string localVarRequestContentType = com.landeren.intellitrust.issuance.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
@@ -637,7 +637,7 @@ namespace com.landeren.intellitrust.issuance.api
                 localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarRequestContentType);
 
             // to determine the Accept header
-            string localVarHttpHeaderAccept = com.landeren.intellitrust.issuance.Client.ClientUtils.SelectHeaderAccept(_contentTypes2);
+            string localVarHttpHeaderAccept = com.landeren.intellitrust.issuance.Client.ClientUtils.SelectHeaderAccept(_accepts);
             if (localVarHttpHeaderAccept != null)
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
@@ -687,7 +687,7 @@ namespace com.landeren.intellitrust.issuance.api
             string[] _contentTypes = new string[] {
             };
 
-            string[] _contentTypes2 = new string[] {
+            string[] _accepts = new string[] {
                 "application/json"
             };
             string localVarRequestContentType = com.landeren.intellitrust.issuance.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
@@ -695,7 +695,7 @@ namespace com.landeren.intellitrust.issuance.api
                 localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarRequestContentType);
 
             // to determine the Accept header
-            string localVarHttpHeaderAccept = com.landeren.intellitrust.issuance.Client.ClientUtils.SelectHeaderAccept(_contentTypes2);
+            string localVarHttpHeaderAccept = com.landeren.intellitrust.issuance.Client.ClientUtils.SelectHeaderAccept(_accepts);
             if (localVarHttpHeaderAccept != null)
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
@@ -749,7 +749,7 @@ namespace com.landeren.intellitrust.issuance.api
             string[] _contentTypes = new string[] {
             };
 
-            string[] _contentTypes2 = new string[] {
+            string[] _accepts = new string[] {
                 "application/json"
             };
             string localVarRequestContentType = com.landeren.intellitrust.issuance.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
@@ -757,7 +757,7 @@ namespace com.landeren.intellitrust.issuance.api
                 localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarRequestContentType);
 
             // to determine the Accept header
-            string localVarHttpHeaderAccept = com.landeren.intellitrust.issuance.Client.ClientUtils.SelectHeaderAccept(_contentTypes2);
+            string localVarHttpHeaderAccept = com.landeren.intellitrust.issuance.Client.ClientUtils.SelectHeaderAccept(_accepts);
             if (localVarHttpHeaderAccept != null)
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
@@ -811,7 +811,7 @@ namespace com.landeren.intellitrust.issuance.api
                 "application/json"
             };
 
-            string[] _contentTypes2 = new string[] {
+            string[] _accepts = new string[] {
                 "application/json"
             };
             string localVarRequestContentType = com.landeren.intellitrust.issuance.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
@@ -819,7 +819,7 @@ namespace com.landeren.intellitrust.issuance.api
                 localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarRequestContentType);
 
             // to determine the Accept header
-            string localVarHttpHeaderAccept = com.landeren.intellitrust.issuance.Client.ClientUtils.SelectHeaderAccept(_contentTypes2);
+            string localVarHttpHeaderAccept = com.landeren.intellitrust.issuance.Client.ClientUtils.SelectHeaderAccept(_accepts);
             if (localVarHttpHeaderAccept != null)
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
@@ -876,7 +876,7 @@ namespace com.landeren.intellitrust.issuance.api
                 "application/json"
             };
 
-            string[] _contentTypes2 = new string[] {
+            string[] _accepts = new string[] {
                 "application/json"
             };
             string localVarRequestContentType = com.landeren.intellitrust.issuance.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
@@ -884,7 +884,7 @@ namespace com.landeren.intellitrust.issuance.api
                 localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarRequestContentType);
 
             // to determine the Accept header
-            string localVarHttpHeaderAccept = com.landeren.intellitrust.issuance.Client.ClientUtils.SelectHeaderAccept(_contentTypes2);
+            string localVarHttpHeaderAccept = com.landeren.intellitrust.issuance.Client.ClientUtils.SelectHeaderAccept(_accepts);
             if (localVarHttpHeaderAccept != null)
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
@@ -936,7 +936,7 @@ namespace com.landeren.intellitrust.issuance.api
                 "application/json"
             };
 
-            string[] _contentTypes2 = new string[] {
+            string[] _accepts = new string[] {
                 "application/json"
             };
             string localVarRequestContentType = com.landeren.intellitrust.issuance.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
@@ -944,7 +944,7 @@ namespace com.landeren.intellitrust.issuance.api
                 localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarRequestContentType);
 
             // to determine the Accept header
-            string localVarHttpHeaderAccept = com.landeren.intellitrust.issuance.Client.ClientUtils.SelectHeaderAccept(_contentTypes2);
+            string localVarHttpHeaderAccept = com.landeren.intellitrust.issuance.Client.ClientUtils.SelectHeaderAccept(_accepts);
             if (localVarHttpHeaderAccept != null)
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
@@ -999,7 +999,7 @@ namespace com.landeren.intellitrust.issuance.api
                 "application/json"
             };
 
-            string[] _contentTypes2 = new string[] {
+            string[] _accepts = new string[] {
                 "application/json"
             };
             string localVarRequestContentType = com.landeren.intellitrust.issuance.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
@@ -1007,7 +1007,7 @@ namespace com.landeren.intellitrust.issuance.api
                 localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarRequestContentType);
 
             // to determine the Accept header
-            string localVarHttpHeaderAccept = com.landeren.intellitrust.issuance.Client.ClientUtils.SelectHeaderAccept(_contentTypes2);
+            string localVarHttpHeaderAccept = com.landeren.intellitrust.issuance.Client.ClientUtils.SelectHeaderAccept(_accepts);
             if (localVarHttpHeaderAccept != null)
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
@@ -1059,7 +1059,7 @@ namespace com.landeren.intellitrust.issuance.api
                 "application/json"
             };
 
-            string[] _contentTypes2 = new string[] {
+            string[] _accepts = new string[] {
                 "application/json"
             };
             string localVarRequestContentType = com.landeren.intellitrust.issuance.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
@@ -1067,7 +1067,7 @@ namespace com.landeren.intellitrust.issuance.api
                 localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarRequestContentType);
 
             // to determine the Accept header
-            string localVarHttpHeaderAccept = com.landeren.intellitrust.issuance.Client.ClientUtils.SelectHeaderAccept(_contentTypes2);
+            string localVarHttpHeaderAccept = com.landeren.intellitrust.issuance.Client.ClientUtils.SelectHeaderAccept(_accepts);
             if (localVarHttpHeaderAccept != null)
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
@@ -1122,7 +1122,7 @@ namespace com.landeren.intellitrust.issuance.api
                 "application/json"
             };
 
-            string[] _contentTypes2 = new string[] {
+            string[] _accepts = new string[] {
                 "application/json"
             };
             string localVarRequestContentType = com.landeren.intellitrust.issuance.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
@@ -1130,7 +1130,7 @@ namespace com.landeren.intellitrust.issuance.api
                 localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarRequestContentType);
 
             // to determine the Accept header
-            string localVarHttpHeaderAccept = com.landeren.intellitrust.issuance.Client.ClientUtils.SelectHeaderAccept(_contentTypes2);
+            string localVarHttpHeaderAccept = com.landeren.intellitrust.issuance.Client.ClientUtils.SelectHeaderAccept(_accepts);
             if (localVarHttpHeaderAccept != null)
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
@@ -1184,7 +1184,7 @@ namespace com.landeren.intellitrust.issuance.api
                 "application/json"
             };
 
-            string[] _contentTypes2 = new string[] {
+            string[] _accepts = new string[] {
                 "application/json"
             };
             string localVarRequestContentType = com.landeren.intellitrust.issuance.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
@@ -1192,7 +1192,7 @@ namespace com.landeren.intellitrust.issuance.api
                 localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarRequestContentType);
 
             // to determine the Accept header
-            string localVarHttpHeaderAccept = com.landeren.intellitrust.issuance.Client.ClientUtils.SelectHeaderAccept(_contentTypes2);
+            string localVarHttpHeaderAccept = com.landeren.intellitrust.issuance.Client.ClientUtils.SelectHeaderAccept(_accepts);
             if (localVarHttpHeaderAccept != null)
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
@@ -1249,7 +1249,7 @@ namespace com.landeren.intellitrust.issuance.api
                 "application/json"
             };
 
-            string[] _contentTypes2 = new string[] {
+            string[] _accepts = new string[] {
                 "application/json"
             };
             string localVarRequestContentType = com.landeren.intellitrust.issuance.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
@@ -1257,7 +1257,7 @@ namespace com.landeren.intellitrust.issuance.api
                 localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarRequestContentType);
 
             // to determine the Accept header
-            string localVarHttpHeaderAccept = com.landeren.intellitrust.issuance.Client.ClientUtils.SelectHeaderAccept(_contentTypes2);
+            string localVarHttpHeaderAccept = com.landeren.intellitrust.issuance.Client.ClientUtils.SelectHeaderAccept(_accepts);
             if (localVarHttpHeaderAccept != null)
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
@@ -1309,7 +1309,7 @@ namespace com.landeren.intellitrust.issuance.api
                 "application/json"
             };
 
-            string[] _contentTypes2 = new string[] {
+            string[] _accepts = new string[] {
                 "application/json"
             };
             string localVarRequestContentType = com.landeren.intellitrust.issuance.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
@@ -1317,7 +1317,7 @@ namespace com.landeren.intellitrust.issuance.api
                 localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarRequestContentType);
 
             // to determine the Accept header
-            string localVarHttpHeaderAccept = com.landeren.intellitrust.issuance.Client.ClientUtils.SelectHeaderAccept(_contentTypes2);
+            string localVarHttpHeaderAccept = com.landeren.intellitrust.issuance.Client.ClientUtils.SelectHeaderAccept(_accepts);
             if (localVarHttpHeaderAccept != null)
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
@@ -1372,7 +1372,7 @@ namespace com.landeren.intellitrust.issuance.api
                 "application/json"
             };
 
-            string[] _contentTypes2 = new string[] {
+            string[] _accepts = new string[] {
                 "application/json"
             };
             string localVarRequestContentType = com.landeren.intellitrust.issuance.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
@@ -1380,7 +1380,7 @@ namespace com.landeren.intellitrust.issuance.api
                 localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarRequestContentType);
 
             // to determine the Accept header
-            string localVarHttpHeaderAccept = com.landeren.intellitrust.issuance.Client.ClientUtils.SelectHeaderAccept(_contentTypes2);
+            string localVarHttpHeaderAccept = com.landeren.intellitrust.issuance.Client.ClientUtils.SelectHeaderAccept(_accepts);
             if (localVarHttpHeaderAccept != null)
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarHttpHeaderAccept);
 
