@@ -3,7 +3,7 @@ using com.landeren.intellitrust.issuance.Client;
 using com.landeren.intellitrust.issuance.model;
 using Xunit;
 
-#pragma warning disable CS0612 // CreateTenantUsingPOST is obsolete, and still a job of TenantsApi
+#pragma warning disable CS0612 // CreateTenantUsingPOST is obsolete, and still an operation of TenantsApi
 
 namespace com.landeren.intellitrust.issuance.Tests
 {

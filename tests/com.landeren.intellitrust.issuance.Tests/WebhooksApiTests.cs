@@ -20,8 +20,7 @@ namespace com.landeren.intellitrust.issuance.Tests
         public async Task WebhookIsCreatedUpdatedTestedAndDeleted()
         {
             var received = new TaskCompletionSource<string>();
-            var listener = WebApplication.CreateSlimBuilder();
-            var listenerApp = listener.Build();
+            var listenerApp = WebApplication.CreateSlimBuilder().Build();
             listenerApp.Urls.Add("http://127.0.0.1:0");
             listenerApp.MapPost("/events", async (HttpRequest request) =>
             {
