@@ -16,7 +16,7 @@ namespace com.landeren.intellitrust.issuance.Tests
             _standIn = standIn;
         }
 
-        private static string Printer(Configuration configuration) =>
+        private static string NewPrinterId(Configuration configuration) =>
             new PrintersApi(configuration).CreatePrinter(new Printer(name: "Badge printer")).Id;
 
         private static List<string> Enroll(Configuration configuration, params string[] firstNames) =>
@@ -30,7 +30,7 @@ namespace com.landeren.intellitrust.issuance.Tests
             var configuration = _standIn.SignIn();
             var print = new PrintAPIApi(configuration);
             var queue = new PrintQueueApi(configuration);
-            var printerId = Printer(configuration);
+            var printerId = NewPrinterId(configuration);
             var ids = Enroll(configuration, "Gus", "Hal");
 
             var v2 = print.PrintEnrollmentsBulkOperationV2(new EnrollmentMultiPrintApiRequestV2(ids.Append("no-such-enrollment").ToList(), printerId, "bulk-1"));
@@ -57,7 +57,7 @@ namespace com.landeren.intellitrust.issuance.Tests
             var configuration = _standIn.SignIn();
             var print = new PrintAPIApi(configuration);
             var queue = new PrintQueueApi(configuration);
-            var printerId = Printer(configuration);
+            var printerId = NewPrinterId(configuration);
             var id = Enroll(configuration, "Ida")[0];
 
             var v1 = print.SingleEnrollmentPrint(new EnrollmentPrintApiRequestV1("VisitorPass", id, printerId));
@@ -75,7 +75,7 @@ namespace com.landeren.intellitrust.issuance.Tests
         {
             var configuration = _standIn.SignIn();
             var print = new PrintAPIApi(configuration);
-            var operation = print.PrintEnrollmentsBulkOperationV2(new EnrollmentMultiPrintApiRequestV2(new List<string> { "no-such-enrollment" }, Printer(configuration)));
+            var operation = print.PrintEnrollmentsBulkOperationV2(new EnrollmentMultiPrintApiRequestV2(new List<string> { "no-such-enrollment" }, NewPrinterId(configuration)));
             var jobId = operation.PrintJobIds[0];
 
             var resumed = print.ResumePrintJob(new ResumePrintJobApiRequest(jobId));
@@ -91,7 +91,7 @@ namespace com.landeren.intellitrust.issuance.Tests
             var print = new PrintAPIApi(configuration);
             var id = Enroll(configuration, "Jo")[0];
 
-            var printed = await print.SingleEnrollmentPrintV2Async(new SingleEnrollmentPrintRequest(id, Printer(configuration)));
+            var printed = await print.SingleEnrollmentPrintV2Async(new SingleEnrollmentPrintRequest(id, NewPrinterId(configuration)));
             await print.CancelPrintEnrollmentsBulkOperationAsync(printed.Id);
             var details = await print.GetPrintRequestDetailsAsync(printed.Id);
             var logs = await print.DownloadPrintEnrollmentsLogsV2WithHttpInfoAsync(printed.Id);
